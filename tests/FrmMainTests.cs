@@ -95,7 +95,7 @@ namespace Liplis.Tests
         [Fact]
         public void MissingDataFolder_ShowsMessageAndCloses()
         {
-            Dispose();
+            Directory.Delete(DataDir);
             string shown = null;
             using( var timer = new Timer { Interval = 100 } )
             {

@@ -10,7 +10,7 @@ namespace LiplisMoonLight
         static void Main()
         {
             string path = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "LiplisMoonLight_Data", "Setting.json");
-            Console.WriteLine("LiplisMoonLight stand-in, Setting.json: " + (File.Exists(path) ? File.ReadAllText(path) : "(none)"));
+            Console.WriteLine("LiplisMoonLight stand-in, Setting.json: " + File.ReadAllText(path));
         }
     }
 }
