@@ -69,13 +69,24 @@ namespace Liplis.Tests
             }
         }
 
-        [Fact]
-        public void StartButton_StartsLiplisMoonLightAndCloses()
+        [Theory]
+        [InlineData(false)]
+        [InlineData(true)]
+        public void StartButton_StartsLiplisMoonLightAndCloses( bool fromOtherFolder )
         {
-            using( var form = Start() )
+            string workingDir = Environment.CurrentDirectory;
+            if( fromOtherFolder ) Environment.CurrentDirectory = Path.GetTempPath();
+            try
             {
-                Find<Button>(form, "BtnStart").PerformClick();
-                Assert.True(form.IsDisposed);
+                using( var form = Start() )
+                {
+                    Find<Button>(form, "BtnStart").PerformClick();
+                    Assert.True(form.IsDisposed);
+                }
+            }
+            finally
+            {
+                Environment.CurrentDirectory = workingDir;
             }
         }
 

@@ -120,7 +120,7 @@ namespace Liplis.MainSystem
         /// </summary>
         private void BtnStart_Click( object sender, EventArgs e )
         {
-            System.Diagnostics.Process.Start(EXE_LIPLIS_MOONLIGHT);
+            System.Diagnostics.Process.Start(Path.Combine(Application.StartupPath, EXE_LIPLIS_MOONLIGHT));
             Close();
         }
 
