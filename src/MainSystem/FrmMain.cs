@@ -61,7 +61,7 @@ namespace Liplis.MainSystem
         {
             // SIZE_CODE is an index into the twelve sizes, 0 for 90 × 160 up to 11 for 1080 ×
             // 1920; a larger value throws and the form closes.
-            CboSize.SelectedIndex = (int)setting.SIZE_CODE;
+            CboSize.SelectedIndex = setting.SIZE_CODE;
         }
         #endregion
 
