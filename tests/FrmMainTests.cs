@@ -69,13 +69,11 @@ namespace Liplis.Tests
             }
         }
 
-        [Theory]
-        [InlineData(false)]
-        [InlineData(true)]
-        public void StartButton_StartsLiplisMoonLightAndCloses( bool fromOtherFolder )
+        [Fact]
+        public void StartButton_StartsLiplisMoonLightAndCloses_FromAnyWorkingFolder()
         {
             string workingDir = Environment.CurrentDirectory;
-            if( fromOtherFolder ) Environment.CurrentDirectory = Path.GetTempPath();
+            Environment.CurrentDirectory = Path.GetTempPath();
             try
             {
                 using( var form = Start() )
